@@ -47,7 +47,7 @@ namespace BrandyManagerLite
         BRAND_ID_EVROVO = 0x0D,
         BRAND_ID_VALROTIX = 0x0E,
 
-        BRAND_ID_LANDETO = 0x09,
+        BRAND_ID_LANDETO = 0x0F,
         BRAND_ID_SOLDEVIA = 0x10,
         BRAND_ID_DRARITRA = 0x11,
     }

@@ -52,6 +52,8 @@ namespace BrandyManagerLite.Tests
             Assert.Equal("BRANDY BLITE - ÖSTERREICH", mgr.Get_Internal_Name());
             Assert.Equal("BrandyLite", mgr.Get_Registry_Key());
             Assert.Equal("BrandyLite.exe", mgr.Get_Application());
+
+            Assert.Equal(BRAND_IDs.BRAND_ID_LANDETO, Brand(manager, "ID=0x0F").Get_ID());
         }
 
         [Theory, MemberData(nameof(Managers))]
