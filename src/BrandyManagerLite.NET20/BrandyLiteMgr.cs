@@ -628,7 +628,7 @@ namespace BrandyManagerLite
         }
         #endregion
 
-        #region IBrandLiteMgr interface implementation
+        #region IBrandyLiteMgr interface implementation
 
         /// <summary>
         /// Get BrandID of the installed product
