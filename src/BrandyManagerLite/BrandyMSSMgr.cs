@@ -662,21 +662,21 @@ namespace BrandyManagerLite
         {
             Byte val = new Byte();
 
-            return IsEmbeddedPlatform(ref val) && (val!=0) ? true : false;
+            return IsEmbeddedPlatform(ref val) && (val!=0);
         }
 
         public bool Is_MpGas_Compliant()
         {
             Byte val = new Byte();
 
-            return IsMpGasCompliant(ref val) && (val != 0) ? true : false;
+            return IsMpGasCompliant(ref val) && (val != 0);
         }
 
         public bool Is_MpGas2_Compliant()
         {
             Byte val = new Byte();
 
-            return IsMpGas2Compliant(ref val) && (val != 0) ? true : false;            
+            return IsMpGas2Compliant(ref val) && (val != 0);
         }
 
         #endregion
